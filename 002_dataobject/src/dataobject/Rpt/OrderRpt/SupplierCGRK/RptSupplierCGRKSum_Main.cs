@@ -1,0 +1,40 @@
+namespace DataObject.Rpt.OrderRpt.SupplierCGRK
+{
+    public class RptSupplierCGRKSum_Main
+    {
+        #region 构造函数
+        public RptSupplierCGRKSum_Main()
+        {
+        }
+        #endregion
+
+        #region 属性
+        public string RowColor { get; set; }
+        ///<summary>
+        ///供应商名称
+        ///</summary>
+        public string SupplierName { get; set; }
+
+        ///<summary>
+        ///单据日期
+        ///</summary>
+        public string BillDate { get; set; }
+
+        ///<summary>
+        ///金额
+        ///</summary>		
+        public decimal Cash { get; set; }
+        ///<summary>
+        ///含税金额
+        ///</summary>
+        public decimal TaxCash { get; set; }
+
+        ///<summary>
+        ///供应商编号
+        ///</summary>
+        public string SupplierId { get; set; }
+
+
+        #endregion
+    }
+}
