@@ -1,29 +1,3 @@
-namespace DataObject.Rpt.FinaceRpt.CustomerXSSK
-{
-/*********************************************************************************/
-//名称：RptCustomerXSSKWEI_Main_ColumnName
-//描述：RptCustomerXSSKWEI_Main_ColumnName
-/*********************************************************************************/
-public class RptCustomerXSSKWEI_Main_ColumnName
-{
-public string CustomerName { get; set; }
-public string EmployeeName { get; set; }
-public string InvoiceTypeName { get; set; }
-public string Code { get; set; }
-public string SumCash { get; set; }
-public string DiscCash { get; set; }
-public string WSCash { get; set; }
-public string DepartmentName { get; set; }
-public string MakeMan { get; set; }
-public string ChargeMan { get; set; }
-public string Remark { get; set; }
-public string BillDate { get; set; }
-public string CustomerId { get; set; }
-public string EmployeeId { get; set; }
-public string InvoiceTypeId { get; set; }
-public string DepartmentId { get; set; }
-}
-}
 namespace DataObject.Rpt.FinaceRpt.SupplierCGFK
 {
 /*********************************************************************************/
