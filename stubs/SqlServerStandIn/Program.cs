@@ -135,24 +135,19 @@ namespace SqlServerStandIn
             MemoryStream tokens = new MemoryStream();
             BinaryWriter writer = new BinaryWriter(tokens);
 
-            byte[] loginAck = Token(delegate(BinaryWriter w)
+            writer.Write(Token(0xAD, delegate(BinaryWriter w)
             {
                 w.Write((byte)1);
                 w.Write(new byte[] { 0x74, 0, 0, 4 });
                 WriteBVarChar(w, "SQL Server stand-in");
                 w.Write(new byte[] { 15, 0, 0x07, 0xD0 });
-            });
-            writer.Write((byte)0xAD);
-            writer.Write(loginAck);
-
-            byte[] packetSize = Token(delegate(BinaryWriter w)
+            }));
+            writer.Write(Token(0xE3, delegate(BinaryWriter w)
             {
                 w.Write((byte)4);
                 WriteBVarChar(w, "4096");
                 WriteBVarChar(w, "4096");
-            });
-            writer.Write((byte)0xE3);
-            writer.Write(packetSize);
+            }));
 
             writer.Write(Done(0x0000));
             return tokens.ToArray();
@@ -169,7 +164,7 @@ namespace SqlServerStandIn
             {
                 int number = numbers[i];
                 string message = messages[i];
-                byte[] error = Token(delegate(BinaryWriter w)
+                writer.Write(Token(0xAA, delegate(BinaryWriter w)
                 {
                     w.Write(number);
                     w.Write((byte)1);
@@ -179,9 +174,7 @@ namespace SqlServerStandIn
                     WriteBVarChar(w, Environment.MachineName);
                     WriteBVarChar(w, "");
                     w.Write(1);
-                });
-                writer.Write((byte)0xAA);
-                writer.Write(error);
+                }));
             }
             writer.Write(Done(0x0002));
             return tokens.ToArray();
@@ -199,14 +192,15 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// The body of a token with a ushort length: the length, then the body.
+        /// A token with a ushort length: its type, the body's length, then the body.
         /// </summary>
-        private static byte[] Token(Action<BinaryWriter> writeBody)
+        private static byte[] Token(byte type, Action<BinaryWriter> writeBody)
         {
             MemoryStream body = new MemoryStream();
             writeBody(new BinaryWriter(body));
             MemoryStream token = new MemoryStream();
             BinaryWriter writer = new BinaryWriter(token);
+            writer.Write(type);
             writer.Write((ushort)body.Length);
             writer.Write(body.ToArray());
             return token.ToArray();
