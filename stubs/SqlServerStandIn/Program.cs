@@ -106,6 +106,10 @@ namespace SqlServerStandIn
             {
                 osError = "5(Access is denied.)";
             }
+            catch (ArgumentException)
+            {
+                osError = "3(The system cannot find the path specified.)";
+            }
             if (osError != null)
             {
                 return Errors(new int[] { 3201, 3013 }, new string[] {
