@@ -23,17 +23,15 @@ namespace Example
             bill.MakeMan = "admin";
 
             B_XSCK_D[] lines = { NewLine(bill, "1", "G001", "Steel bolt M8", 100m, 0.35m), NewLine(bill, "2", "G002", "Hex nut M8", 200m, 0.12m) };
-            foreach (B_XSCK_D line in lines)
-            {
-                bill.SumCash += line.UnitQuan * line.UnitPrice;
-            }
 
             Console.WriteLine("Sales-out bill {0} ({1}) of {2}, period {3}, customer {4} {5}, made by {6}",
                 bill.Code, bill.BillId, bill.BillDate, bill.AccPeriod, bill.CustomerId, bill.CustomerName, bill.MakeMan);
             foreach (B_XSCK_D line in lines)
             {
+                decimal amount = line.UnitQuan * line.UnitPrice;
+                bill.SumCash += amount;
                 Console.WriteLine("  {0}. {1} {2} from {3}: {4} x {5} = {6}",
-                    line.ItemNo, line.GoodsCode, line.GoodsName, line.WarehouseName, line.UnitQuan, line.UnitPrice, line.UnitQuan * line.UnitPrice);
+                    line.ItemNo, line.GoodsCode, line.GoodsName, line.WarehouseName, line.UnitQuan, line.UnitPrice, amount);
             }
             Console.WriteLine("  Sum: {0}", bill.SumCash);
 
