@@ -1,4 +1,7 @@
+using System;
+using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using DataAccess.Acc;
 using Xunit;
 
@@ -31,6 +34,21 @@ namespace DataAccess.Tests
             string missing = Path.Combine(server.DataFolder, "missing.bak");
 
             Assert.False(new SystemData_Access().SystemDataRecover(missing));
+        }
+
+        [Fact]
+        public void SystemDataRecover_WaitsForARestoreThatTakesLongerThanThirtySeconds()
+        {
+            // A pipe stands for a slow backup device: the server reads the backup only once it is written.
+            string backup = Path.Combine(server.DataFolder, "slow.bak");
+            Process.Start("mkfifo", "\"" + backup + "\"").WaitForExit();
+            byte[] content = { 0x54, 0x41, 0x50, 0x45, 0x03 };
+            Thread writer = new Thread(() => { Thread.Sleep(TimeSpan.FromSeconds(35)); File.WriteAllBytes(backup, content); });
+            writer.Start();
+
+            Assert.True(new SystemData_Access().SystemDataRecover(backup));
+            writer.Join();
+            Assert.Equal(content, File.ReadAllBytes(Path.Combine(server.DataFolder, server.DatabaseName + ".mdf")));
         }
     }
 }

@@ -39,7 +39,7 @@ namespace DataAccess.Acc
                 using (SqlConnection conn = new SqlConnection(connString.ConnectionString))
                 {
                     conn.Open();
-                    new SqlCommand(strSql, conn).ExecuteNonQuery();
+                    new SqlCommand(strSql, conn) { CommandTimeout = 0 }.ExecuteNonQuery();
                 }
                 return true;
             }
