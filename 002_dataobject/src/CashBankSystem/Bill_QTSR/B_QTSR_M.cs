@@ -1,0 +1,82 @@
+namespace DataObject.CashBankSystem.Bill_QTSR
+{
+	public class B_QTSR_M
+	{
+		private string billId;
+
+		private string accPeriod;
+
+		private string billDate;
+
+		private string code;
+
+		private string tradeModeName;
+
+		private string bankName;
+
+		private string oldBillCode;
+
+		private bool chargeFlag;
+
+		private System.Data.SqlTypes.SqlBoolean chargeFlagSqlBoolean;
+
+		private string remark;
+
+		private string departmentName;
+
+		private string makeMan;
+
+		private string employeeName;
+
+		private string chargeMan;
+
+		private string tradeModeId;
+
+		private string bankId;
+
+		private string departmentId;
+
+		private string employeeId;
+
+		public string BillId { get; set; }
+
+		public string AccPeriod { get; set; }
+
+		public string BillDate { get; set; }
+
+		public string Code { get; set; }
+
+		public string TradeModeName { get; set; }
+
+		public string BankName { get; set; }
+
+		public string OldBillCode { get; set; }
+
+		public bool Charge_Flag { get; set; }
+
+		public System.Data.SqlTypes.SqlBoolean Charge_FlagSqlBoolean { get; set; }
+
+		public string Remark { get; set; }
+
+		public string DepartmentName { get; set; }
+
+		public string MakeMan { get; set; }
+
+		public string EmployeeName { get; set; }
+
+		public string ChargeMan { get; set; }
+
+		public string TradeModeId { get; set; }
+
+		public string BankId { get; set; }
+
+		public string DepartmentId { get; set; }
+
+		public string EmployeeId { get; set; }
+
+		static B_QTSR_M()
+		{
+			ThkEWin.Startup();
+		}
+	}
+}

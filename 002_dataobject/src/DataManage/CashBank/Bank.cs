@@ -1,0 +1,30 @@
+namespace DataObject.DataManage.CashBank
+{
+	public class Bank
+	{
+		private string bankId;
+
+		private string bankCode;
+
+		private string bankName;
+
+		private decimal beginCashAmt;
+
+		private string remark;
+
+		public string BankId { get; set; }
+
+		public string BankCode { get; set; }
+
+		public string BankName { get; set; }
+
+		public decimal BeginCashAmt { get; set; }
+
+		public string Remark { get; set; }
+
+		static Bank()
+		{
+			ThkEWin.Startup();
+		}
+	}
+}

@@ -1,0 +1,34 @@
+namespace DataObject.DataManage.CashBank
+{
+	public class CostKind
+	{
+		private string costKindId;
+
+		private string costKindCode;
+
+		private string costKindName;
+
+		private string parentCostKindId;
+
+		private string remark;
+
+		private string parentCostKindName;
+
+		public string CostKindId { get; set; }
+
+		public string CostKindCode { get; set; }
+
+		public string CostKindName { get; set; }
+
+		public string ParentCostKindId { get; set; }
+
+		public string Remark { get; set; }
+
+		public string ParentCostKindName { get; set; }
+
+		static CostKind()
+		{
+			ThkEWin.Startup();
+		}
+	}
+}

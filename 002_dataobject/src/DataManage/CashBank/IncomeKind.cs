@@ -1,0 +1,34 @@
+namespace DataObject.DataManage.CashBank
+{
+	public class IncomeKind
+	{
+		private string incomeKindId;
+
+		private string incomeKindCode;
+
+		private string incomeKindName;
+
+		private string parentIncomeKindId;
+
+		private string remark;
+
+		private string parentIncomeKindName;
+
+		public string IncomeKindId { get; set; }
+
+		public string IncomeKindCode { get; set; }
+
+		public string IncomeKindName { get; set; }
+
+		public string ParentIncomeKindId { get; set; }
+
+		public string Remark { get; set; }
+
+		public string ParentIncomeKindName { get; set; }
+
+		static IncomeKind()
+		{
+			ThkEWin.Startup();
+		}
+	}
+}

@@ -1,0 +1,30 @@
+namespace DataObject.DataManage.CashBank
+{
+	public class TargetBank
+	{
+		private string targetBankId;
+
+		private string targetBankCode;
+
+		private string targetBankName;
+
+		private decimal beginCashAmt;
+
+		private string remark;
+
+		public string TargetBankId { get; set; }
+
+		public string TargetBankCode { get; set; }
+
+		public string TargetBankName { get; set; }
+
+		public decimal BeginCashAmt { get; set; }
+
+		public string Remark { get; set; }
+
+		static TargetBank()
+		{
+			ThkEWin.Startup();
+		}
+	}
+}

@@ -1,0 +1,34 @@
+namespace DataObject.DataManage.DepartmentEmployee
+{
+	public class Department
+	{
+		private string departmentId;
+
+		private string departmentCode;
+
+		private string departmentName;
+
+		private string parentDepartmentId;
+
+		private string remark;
+
+		private string parentDepartmentName;
+
+		public string DepartmentId { get; set; }
+
+		public string DepartmentCode { get; set; }
+
+		public string DepartmentName { get; set; }
+
+		public string ParentDepartmentId { get; set; }
+
+		public string Remark { get; set; }
+
+		public string ParentDepartmentName { get; set; }
+
+		static Department()
+		{
+			ThkEWin.Startup();
+		}
+	}
+}

@@ -1,0 +1,26 @@
+namespace DataObject.DataManage.DepartmentEmployee
+{
+	public class EmployeeKind
+	{
+		private string employeeKindId;
+
+		private string employeeKindCode;
+
+		private string employeeKindName;
+
+		private string remark;
+
+		public string EmployeeKindId { get; set; }
+
+		public string EmployeeKindCode { get; set; }
+
+		public string EmployeeKindName { get; set; }
+
+		public string Remark { get; set; }
+
+		static EmployeeKind()
+		{
+			ThkEWin.Startup();
+		}
+	}
+}
