@@ -1,0 +1,6 @@
+namespace DataAccess {
+  public class Bill_Access {
+    private string connString;
+    private string strSql;
+  }
+}

@@ -1,0 +1,6 @@
+namespace DataAccess.SystemManage {
+  public class tbUsers_Access {
+    private string connString;
+    private string strSql;
+  }
+}
