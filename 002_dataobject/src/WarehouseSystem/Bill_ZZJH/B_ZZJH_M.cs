@@ -8,39 +8,39 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         /// <summary>
         /// 目标商品编码
         /// </summary>
-        private string A_Goods_Code;
+        private string targetGoodsCode;
         /// <summary>
         /// 单据主键
         /// </summary>
-        private string O_Order_Main_Id;
+        private string billId;
         /// <summary>
         /// 会计期间
         /// </summary>
-        private string O_Order_Code;
+        private string accPeriod;
         /// <summary>
         /// 单据日期
         /// </summary>
-        private string O_Date_Order;
+        private string billDate;
         /// <summary>
         /// 单据编号
         /// </summary>
-        private string O_Date_Order_End;
+        private string code;
         /// <summary>
         /// 目标存货名称
         /// </summary>
-        private string A_Goods_Name;
+        private string targetGoodsName;
         /// <summary>
         /// 目标规格
         /// </summary>
-        private string Specification;
+        private string targetSpecificName;
         /// <summary>
         /// 目标型号
         /// </summary>
-        private string Model;
+        private string targetModel;
         /// <summary>
         /// 计量单位
         /// </summary>
-        private string A_GoodsUnit_Name;
+        private string targetUnitDetailName;
         /// <summary>
         /// 是否审核
         /// </summary>
@@ -52,7 +52,7 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         /// <summary>
         /// 业务员
         /// </summary>
-        private string ZZJH_501;
+        private string employeeName;
         /// <summary>
         /// 审核人
         /// </summary>
@@ -64,19 +64,19 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         /// <summary>
         /// 部门
         /// </summary>
-        private string A_Dept;
+        private string departmentName;
         /// <summary>
         /// 仓库
         /// </summary>
-        private string A_Warehouse_Name;
+        private string warehouseName;
         /// <summary>
         /// 目标仓库
         /// </summary>
-        private string A_Warehouse_NameMb;
+        private string targetWarehouseName;
         /// <summary>
         /// 数量
         /// </summary>
-        private decimal Quantity;
+        private decimal qty;
         /// <summary>
         /// 备注
         /// </summary>
@@ -84,19 +84,19 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         /// <summary>
         /// 存货ID
         /// </summary>
-        private string A_Goods_Id;
+        private string targetGoodsId;
         /// <summary>
         /// 计量单位ID
         /// </summary>
-        private string UnitId;
+        private string targetUnitDetailId;
         /// <summary>
         /// 业务员ID
         /// </summary>
-        private string DepId;
+        private string employeeId;
         /// <summary>
         /// 部门ID
         /// </summary>
-        private string employeeId;
+        private string departmentId;
         /// <summary>
         /// 仓库ID
         /// </summary>
@@ -104,7 +104,7 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         /// <summary>
         /// 目标仓库ID
         /// </summary>
-        private string WarehouseIdMb;
+        private string targetWarehouseId;
 
         /// <summary>
         /// 组装单单头构造函数
@@ -121,11 +121,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return A_Goods_Code;
+                return targetGoodsCode;
             }
             set
             {
-                A_Goods_Code = value;
+                targetGoodsCode = value;
             }
         }
 
@@ -136,11 +136,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return O_Order_Main_Id;
+                return billId;
             }
             set
             {
-                O_Order_Main_Id = value;
+                billId = value;
             }
         }
 
@@ -151,11 +151,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return O_Order_Code;
+                return accPeriod;
             }
             set
             {
-                O_Order_Code = value;
+                accPeriod = value;
             }
         }
 
@@ -166,11 +166,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return O_Date_Order;
+                return billDate;
             }
             set
             {
-                O_Date_Order = value;
+                billDate = value;
             }
         }
 
@@ -181,11 +181,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return O_Date_Order_End;
+                return code;
             }
             set
             {
-                O_Date_Order_End = value;
+                code = value;
             }
         }
 
@@ -196,11 +196,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return A_Goods_Name;
+                return targetGoodsName;
             }
             set
             {
-                A_Goods_Name = value;
+                targetGoodsName = value;
             }
         }
 
@@ -211,11 +211,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return Specification;
+                return targetSpecificName;
             }
             set
             {
-                Specification = value;
+                targetSpecificName = value;
             }
         }
 
@@ -226,11 +226,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return Model;
+                return targetModel;
             }
             set
             {
-                Model = value;
+                targetModel = value;
             }
         }
 
@@ -241,11 +241,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return A_GoodsUnit_Name;
+                return targetUnitDetailName;
             }
             set
             {
-                A_GoodsUnit_Name = value;
+                targetUnitDetailName = value;
             }
         }
         /// <summary>
@@ -284,11 +284,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return ZZJH_501;
+                return employeeName;
             }
             set
             {
-                ZZJH_501 = value;
+                employeeName = value;
             }
         }
 
@@ -329,11 +329,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return A_Dept;
+                return departmentName;
             }
             set
             {
-                A_Dept = value;
+                departmentName = value;
             }
         }
 
@@ -344,11 +344,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return A_Warehouse_Name;
+                return warehouseName;
             }
             set
             {
-                A_Warehouse_Name = value;
+                warehouseName = value;
             }
         }
         /// <summary>
@@ -358,11 +358,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return A_Warehouse_NameMb;
+                return targetWarehouseName;
             }
             set
             {
-                A_Warehouse_NameMb = value;
+                targetWarehouseName = value;
             }
         }
 
@@ -373,11 +373,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return Quantity;
+                return qty;
             }
             set
             {
-                Quantity = value;
+                qty = value;
             }
         }
 
@@ -403,11 +403,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return A_Goods_Id;
+                return targetGoodsId;
             }
             set
             {
-                A_Goods_Id = value;
+                targetGoodsId = value;
             }
         }
 
@@ -418,11 +418,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return UnitId;
+                return targetUnitDetailId;
             }
             set
             {
-                UnitId = value;
+                targetUnitDetailId = value;
             }
         }
 
@@ -433,11 +433,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return DepId;
+                return employeeId;
             }
             set
             {
-                DepId = value;
+                employeeId = value;
             }
         }
 
@@ -448,11 +448,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return employeeId;
+                return departmentId;
             }
             set
             {
-                employeeId = value;
+                departmentId = value;
             }
         }
 
@@ -478,11 +478,11 @@ namespace DataObject.WarehouseSystem.Bill_ZZJH
         {
             get
             {
-                return WarehouseIdMb;
+                return targetWarehouseId;
             }
             set
             {
-                WarehouseIdMb = value;
+                targetWarehouseId = value;
             }
         }
     }
