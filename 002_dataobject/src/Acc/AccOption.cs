@@ -2,66 +2,6 @@ namespace DataObject.Acc
 {
 	public class AccOption
 	{
-		private string zeroOutStore;
-
-		private string negativeCloseAcc;
-
-		private string billCodeFlag;
-
-		private string accPeriod;
-
-		private string startAccPeriod;
-
-		private string aotoStockAlertFlag;
-
-		private string autoAdjustRptWidthFlag;
-
-		private string aotoShowBarCodeWindowFlag;
-
-		private string decimalBit;
-
-		private string aotoAddZeroFlag;
-
-		private string memberAccPointBase;
-
-		private string aotoShowCustCodeWinFlag;
-
-		private string useSystemPosParaFlag;
-
-		private string posPrinterPort;
-
-		private string posPrinterPortMode;
-
-		private string posCashBoxPort;
-
-		private string posCashBoxPortMode;
-
-		private string posLedPort;
-
-		private string posLedPortMode;
-
-		private string magCardPort;
-
-		private string magCardPortMode;
-
-		private string posUseRptDesignFlag;
-
-		private string dataGridDetailHeightRatio;
-
-		private string usePosPrinterFlag;
-
-		private string usePosCashBoxFlag;
-
-		private string usePosLedFlag;
-
-		private string useMagCardFlag;
-
-		private string showPnlCashFlag;
-
-		private string eraseFenFlag;
-
-		private string eraseJiaoFlag;
-
 		public string ZeroOutStore { get; set; }
 
 		public string NegativeCloseAcc { get; set; }

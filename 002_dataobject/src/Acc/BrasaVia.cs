@@ -2,14 +2,6 @@ namespace DataObject.Acc
 {
 	public class BrasaVia
 	{
-		private string accId;
-
-		private string databaseName;
-
-		private string accName;
-
-		private string brasaViaKind;
-
 		public string Acc_Id { get; set; }
 
 		public string Database_Name { get; set; }

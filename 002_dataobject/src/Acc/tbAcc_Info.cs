@@ -4,48 +4,6 @@ namespace DataObject.Acc
 {
 	public class tbAcc_Info
 	{
-		private string accountId;
-
-		private string unitName;
-
-		private DateTime beginDate;
-
-		private string legalPerson;
-
-		private string bank;
-
-		private string acc;
-
-		private string taxNum;
-
-		private int status;
-
-		private string version;
-
-		private string contactWay;
-
-		private int storeSeparate;
-
-		private string negOut;
-
-		private string wholePeriod;
-
-		private string periodDate;
-
-		private string caculateCurPrice;
-
-		private decimal orderTaxRate;
-
-		private decimal saleTaxRate;
-
-		private string selfDefine1;
-
-		private string selfDefine2;
-
-		private string selfDefine3;
-
-		private string remark;
-
 		public string AccountId { get; set; }
 
 		public string Unit_Name { get; set; }

@@ -2,30 +2,6 @@ namespace DataObject.DataConvert
 {
 	public class Access_Data
 	{
-		private object subEvent;
-
-		private string fileName;
-
-		private System.Collections.ArrayList sheetNames;
-
-		private int selectedSheetIndex;
-
-		private int selectedtblExcelIndex;
-
-		private string selectedSheetName;
-
-		private string selectedTableName;
-
-		private System.Data.DataTable excelTable;
-
-		private System.Data.DataTable matchTable;
-
-		private System.Collections.ArrayList data;
-
-		private System.Collections.ArrayList detailColumnList;
-
-		private System.Collections.ArrayList mainColumnList;
-
 		public object SubEvent { get; set; }
 
 		public string FileName { get; set; }

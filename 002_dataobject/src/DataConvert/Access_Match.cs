@@ -2,14 +2,6 @@ namespace DataObject.DataConvert
 {
 	public class Access_Match
 	{
-		private string dbFiled;
-
-		private string excelField;
-
-		private int dbFiledId;
-
-		private int excelFieldId;
-
 		public string DBFiled { get; set; }
 
 		public string ExcelField { get; set; }

@@ -2,18 +2,6 @@ namespace DataObject.CashBankSystem.Bill_FYKZ
 {
 	public class B_FYKZ_D
 	{
-		private string billId;
-
-		private string itemNo;
-
-		private string costKindName;
-
-		private string remark;
-
-		private decimal quan;
-
-		private string costKindId;
-
 		public string BillId { get; set; }
 
 		public string ItemNo { get; set; }
@@ -33,18 +21,6 @@ namespace DataObject.CashBankSystem.Bill_FYKZ
 	}
 	public class B_FYKZ_D_ColumnName
 	{
-		private string billId;
-
-		private string itemNo;
-
-		private string costKindName;
-
-		private string remark;
-
-		private string quan;
-
-		private string costKindId;
-
 		public string BillId { get; set; }
 
 		public string ItemNo { get; set; }

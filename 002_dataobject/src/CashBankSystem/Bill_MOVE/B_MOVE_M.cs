@@ -2,44 +2,6 @@ namespace DataObject.CashBankSystem.Bill_MOVE
 {
 	public class B_MOVE_M
 	{
-		private string billId;
-
-		private string accPeriod;
-
-		private string billDate;
-
-		private string code;
-
-		private decimal discCash;
-
-		private string bankName;
-
-		private string targetBankName;
-
-		private string oldBillCode;
-
-		private bool chargeFlag;
-
-		private System.Data.SqlTypes.SqlBoolean chargeFlagSqlBoolean;
-
-		private string makeMan;
-
-		private string employeeName;
-
-		private string chargeMan;
-
-		private string departmentName;
-
-		private string remark;
-
-		private string bankId;
-
-		private string targetBankId;
-
-		private string employeeId;
-
-		private string departmentId;
-
 		public string BillId { get; set; }
 
 		public string AccPeriod { get; set; }

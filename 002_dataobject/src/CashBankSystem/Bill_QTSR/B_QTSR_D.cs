@@ -2,18 +2,6 @@ namespace DataObject.CashBankSystem.Bill_QTSR
 {
 	public class B_QTSR_D
 	{
-		private string billId;
-
-		private string itemNo;
-
-		private string incomeKindName;
-
-		private string remark;
-
-		private decimal quan;
-
-		private string incomeKindId;
-
 		public string BillId { get; set; }
 
 		public string ItemNo { get; set; }
@@ -33,18 +21,6 @@ namespace DataObject.CashBankSystem.Bill_QTSR
 	}
 	public class B_QTSR_D_ColumnName
 	{
-		private string billId;
-
-		private string itemNo;
-
-		private string incomeKindName;
-
-		private string remark;
-
-		private string quan;
-
-		private string incomeKindId;
-
 		public string BillId { get; set; }
 
 		public string ItemNo { get; set; }

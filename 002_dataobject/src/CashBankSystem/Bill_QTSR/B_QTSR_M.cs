@@ -2,42 +2,6 @@ namespace DataObject.CashBankSystem.Bill_QTSR
 {
 	public class B_QTSR_M
 	{
-		private string billId;
-
-		private string accPeriod;
-
-		private string billDate;
-
-		private string code;
-
-		private string tradeModeName;
-
-		private string bankName;
-
-		private string oldBillCode;
-
-		private bool chargeFlag;
-
-		private System.Data.SqlTypes.SqlBoolean chargeFlagSqlBoolean;
-
-		private string remark;
-
-		private string departmentName;
-
-		private string makeMan;
-
-		private string employeeName;
-
-		private string chargeMan;
-
-		private string tradeModeId;
-
-		private string bankId;
-
-		private string departmentId;
-
-		private string employeeId;
-
 		public string BillId { get; set; }
 
 		public string AccPeriod { get; set; }

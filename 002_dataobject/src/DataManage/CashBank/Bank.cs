@@ -2,16 +2,6 @@ namespace DataObject.DataManage.CashBank
 {
 	public class Bank
 	{
-		private string bankId;
-
-		private string bankCode;
-
-		private string bankName;
-
-		private decimal beginCashAmt;
-
-		private string remark;
-
 		public string BankId { get; set; }
 
 		public string BankCode { get; set; }

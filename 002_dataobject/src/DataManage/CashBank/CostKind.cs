@@ -2,18 +2,6 @@ namespace DataObject.DataManage.CashBank
 {
 	public class CostKind
 	{
-		private string costKindId;
-
-		private string costKindCode;
-
-		private string costKindName;
-
-		private string parentCostKindId;
-
-		private string remark;
-
-		private string parentCostKindName;
-
 		public string CostKindId { get; set; }
 
 		public string CostKindCode { get; set; }

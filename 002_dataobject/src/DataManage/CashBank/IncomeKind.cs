@@ -2,18 +2,6 @@ namespace DataObject.DataManage.CashBank
 {
 	public class IncomeKind
 	{
-		private string incomeKindId;
-
-		private string incomeKindCode;
-
-		private string incomeKindName;
-
-		private string parentIncomeKindId;
-
-		private string remark;
-
-		private string parentIncomeKindName;
-
 		public string IncomeKindId { get; set; }
 
 		public string IncomeKindCode { get; set; }

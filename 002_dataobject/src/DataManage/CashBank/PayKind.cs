@@ -2,12 +2,6 @@ namespace DataObject.DataManage.CashBank
 {
 	public class PayKind
 	{
-		private string payKindId;
-
-		private string payKindName;
-
-		private string flag;
-
 		public string PayKindId { get; set; }
 
 		public string PayKindName { get; set; }

@@ -2,16 +2,6 @@ namespace DataObject.DataManage.CashBank
 {
 	public class TargetBank
 	{
-		private string targetBankId;
-
-		private string targetBankCode;
-
-		private string targetBankName;
-
-		private decimal beginCashAmt;
-
-		private string remark;
-
 		public string TargetBankId { get; set; }
 
 		public string TargetBankCode { get; set; }

@@ -2,18 +2,6 @@ namespace DataObject.DataManage.CashBank
 {
 	public class TradeMode
 	{
-		private string bankName;
-
-		private string tradeModeId;
-
-		private string tradeModeCode;
-
-		private string tradeModeName;
-
-		private string bankId;
-
-		private string remark;
-
 		public string BankName { get; set; }
 
 		public string TradeModeId { get; set; }

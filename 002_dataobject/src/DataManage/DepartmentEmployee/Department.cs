@@ -2,18 +2,6 @@ namespace DataObject.DataManage.DepartmentEmployee
 {
 	public class Department
 	{
-		private string departmentId;
-
-		private string departmentCode;
-
-		private string departmentName;
-
-		private string parentDepartmentId;
-
-		private string remark;
-
-		private string parentDepartmentName;
-
 		public string DepartmentId { get; set; }
 
 		public string DepartmentCode { get; set; }

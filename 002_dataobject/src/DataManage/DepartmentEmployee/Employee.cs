@@ -4,52 +4,6 @@ namespace DataObject.DataManage.DepartmentEmployee
 {
 	public class Employee
 	{
-		private string employeeId;
-
-		private string employeeCode;
-
-		private string employeeName;
-
-		private string helpSearchCode;
-
-		private string employeeKindName;
-
-		private string departmentName;
-
-		private string duty;
-
-		private string certificate;
-
-		private string sexName;
-
-		private DateTime employedDate;
-
-		private string identityCode;
-
-		private DateTime birthday;
-
-		private string telephone;
-
-		private string telephone2;
-
-		private string homePhone;
-
-		private string email;
-
-		private string birthPlace;
-
-		private string zip;
-
-		private string address;
-
-		private string remark;
-
-		private string employeeKindId;
-
-		private string departmentId;
-
-		private string sexId;
-
 		public string EmployeeId { get; set; }
 
 		public string EmployeeCode { get; set; }

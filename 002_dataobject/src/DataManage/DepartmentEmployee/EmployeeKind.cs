@@ -2,14 +2,6 @@ namespace DataObject.DataManage.DepartmentEmployee
 {
 	public class EmployeeKind
 	{
-		private string employeeKindId;
-
-		private string employeeKindCode;
-
-		private string employeeKindName;
-
-		private string remark;
-
 		public string EmployeeKindId { get; set; }
 
 		public string EmployeeKindCode { get; set; }

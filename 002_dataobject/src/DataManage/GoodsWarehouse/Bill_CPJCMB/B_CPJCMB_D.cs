@@ -2,40 +2,6 @@ namespace DataObject.DataManage.GoodsWarehouse.Bill_CPJCMB
 {
 	public class B_CPJCMB_D
 	{
-		private string billId;
-
-		private string itemNo;
-
-		private string goodsName;
-
-		private string goodsCode;
-
-		private string oldCode;
-
-		private string specificName;
-
-		private string model;
-
-		private string selfDefine1;
-
-		private string selfDefine2;
-
-		private string selfDefine3;
-
-		private string unitDetailId;
-
-		private string unitId;
-
-		private decimal unitQuan;
-
-		private string remark;
-
-		private string userDefine1;
-
-		private string userDefine2;
-
-		private string goodsId;
-
 		public string BillId { get; set; }
 
 		public string ItemNo { get; set; }
@@ -77,46 +43,6 @@ namespace DataObject.DataManage.GoodsWarehouse.Bill_CPJCMB
 	}
 	public class B_CPJCMB_D_ColumnName
 	{
-		private string billId;
-
-		private string itemNo;
-
-		private string goodsName;
-
-		private string goodsCode;
-
-		private string oldCode;
-
-		private string specificName;
-
-		private string model;
-
-		private string selfDefine1;
-
-		private string selfDefine2;
-
-		private string selfDefine3;
-
-		private string unitDetailId;
-
-		private string unitId;
-
-		private string unitQuan;
-
-		private string remark;
-
-		private string userDefine1;
-
-		private string userDefine2;
-
-		private string goodsId;
-
-		private string taxCash;
-
-		private string cash;
-
-		private string taxJin;
-
 		public string BillId { get; set; }
 
 		public string ItemNo { get; set; }

@@ -2,46 +2,6 @@ namespace DataObject.DataManage.GoodsWarehouse.Bill_CPJCMB
 {
 	public class B_CPJCMB_M
 	{
-		private string targetGoodsCode;
-
-		private string billId;
-
-		private string accPeriod;
-
-		private string billDate;
-
-		private string code;
-
-		private string targetGoodsName;
-
-		private string targetSpecificName;
-
-		private string targetModel;
-
-		private string targetUnitDetailName;
-
-		private bool chargeFlag;
-
-		private System.Data.SqlTypes.SqlBoolean chargeFlagSqlBoolean;
-
-		private string employeeName;
-
-		private string chargeMan;
-
-		private string makeMan;
-
-		private string departmentName;
-
-		private string remark;
-
-		private string targetGoodsId;
-
-		private string targetUnitDetailId;
-
-		private string employeeId;
-
-		private string departmentId;
-
 		public string TargetGoodsCode { get; set; }
 
 		public string BillId { get; set; }
