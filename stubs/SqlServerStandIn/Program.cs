@@ -227,13 +227,13 @@ namespace SqlServerStandIn
             message = null;
             do
             {
-                if (!ReadExactly(stream, header, 8))
+                if (!ReadExactly(stream, header, header.Length))
                 {
                     return false;
                 }
                 type = header[0];
                 int length = (header[2] << 8) | header[3];
-                byte[] data = new byte[length - 8];
+                byte[] data = new byte[length - header.Length];
                 if (!ReadExactly(stream, data, data.Length))
                 {
                     return false;
